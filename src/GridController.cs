@@ -41,9 +41,9 @@ namespace SampleAntiForgery.Controllers
              new Employee(){ EmpID= 11013, EmpName="Joseph",Designation="Technical writer"},
               new Employee(){ EmpID= 11017, EmpName="Franklyn",Designation="Team Lead"},
           };
-            // Take passes through the row count the grid asks for; if it exceeds the seven
-            // employees, all of them come back, and a count of zero or less returns an empty list.
-            var dataSource = DataSource.Take(dm.Take);
+            // Skip and Take page the rows the grid asks for; a count past the seven returns the
+            // rest, and a count of zero (no paging) returns all of them.
+            var dataSource = DataSource.Skip(dm.Skip).Take(dm.Take == 0 ? DataSource.Count() : dm.Take);
             // AllowGet is needed because the grid may request this data with GET, which Json
             // otherwise refuses.
             return Json(dataSource, JsonRequestBehavior.AllowGet);

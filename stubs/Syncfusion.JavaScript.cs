@@ -1,9 +1,10 @@
 // Stand-in for Syncfusion's server library (Syncfusion.JavaScript), which no registry here serves:
-// only the DataManager's Take that GridController reads, and the namespaces its usings name.
+// only the DataManager's Skip and Take that GridController reads, and the namespaces its usings name.
 namespace Syncfusion.JavaScript
 {
     public class DataManager
     {
+        public int Skip { get; set; }
         public int Take { get; set; }
     }
 }
