@@ -22,7 +22,7 @@ namespace SampleAntiForgery.Controllers
         /// anti-forgery cookie; otherwise the request fails before reaching this method.
         /// </summary>
         [HttpPost]
-        [ValidateAntiForgeryTokenAttribute]
+        [ValidateAntiForgeryToken]
         public ActionResult GridFeatures(string name)
         {
              return View();

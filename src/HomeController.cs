@@ -15,7 +15,7 @@ namespace SampleAntiForgery.Controllers
         /// posting here must emit the token.
         /// </summary>
         [HttpPost]
-        [ValidateAntiForgeryTokenAttribute]
+        [ValidateAntiForgeryToken]
         public ActionResult Index(string name)
         {
             return View();
